@@ -4,9 +4,7 @@ using System.Web;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Data;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.MetaData;
 using System.Collections;
 using Plf.Ramco.WebCallout.Interface;
 
