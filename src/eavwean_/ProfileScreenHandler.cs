@@ -30,8 +30,7 @@ namespace eavwean_
 			try
 			{
 
-				Ramco.VW.RT.Web.Controls.IControl iResult = null;
-				return iResult;
+				return null;
 
 			}
 			
@@ -57,8 +56,7 @@ namespace eavwean_
 		{
 			try
 			{
-				string sResult = "";
-				return sResult;
+				return "";
 			}
 			
 			catch (Exception ex)
@@ -105,8 +103,7 @@ namespace eavwean_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable iResult = null;
-				return iResult;
+				return null;
 
 			}
 			
@@ -125,7 +122,6 @@ namespace eavwean_
 		public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
 		{
 			sTargetURL = "";
-			bool bResult = true;
 			try
 			{
 			}
@@ -134,19 +130,18 @@ namespace eavwean_
 				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
-			return bResult;
+			return true;
 		}
 		/// <summary>
-		/// Default of one instance. The int value widens to long with no loss. Returning 0 instead
-		/// would tell the caller that the data item has no rows.
+		/// Default of one instance. Returning 0 instead would tell the caller that the data item has
+		/// no rows.
 		/// </summary>
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
 		{
 			try
 			{
 
-				int nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			
 			catch (Exception ex)
@@ -235,12 +230,10 @@ namespace eavwean_
 
         }
         /// <summary>
-        /// An empty string is the no-redirect default. The value is set before the try so the
-        /// return after the catch always has something assigned.
+        /// An empty string is the no-redirect default.
         /// </summary>
         public string GetDisplayURL(string sTabName)
 		{
-			string sTargetURL = "";
 			try
 			{
 			}
@@ -249,7 +242,7 @@ namespace eavwean_
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
-			return sTargetURL;
+			return "";
 
 		}
 		public void SetContextValue(string sContextName, object sContextValue)
@@ -638,8 +631,7 @@ namespace eavwean_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl iResult = null;
-                return iResult;
+                return null;
 
             }
             
@@ -653,8 +645,7 @@ namespace eavwean_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl iResult = null;
-                return iResult;
+                return null;
 
             }
             
@@ -668,8 +659,7 @@ namespace eavwean_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl iResult = null;
-                return iResult;
+                return null;
 
             }
             
@@ -683,8 +673,7 @@ namespace eavwean_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl iResult = null;
-                return iResult;
+                return null;
 
             }
             
@@ -698,8 +687,7 @@ namespace eavwean_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl iResult = null;
-                return iResult;
+                return null;
 
             }
             
@@ -713,8 +701,7 @@ namespace eavwean_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl iResult = null;
-                return iResult;
+                return null;
 
             }
             
@@ -732,8 +719,7 @@ namespace eavwean_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             
             catch (Exception ex)
@@ -747,8 +733,7 @@ namespace eavwean_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             
             catch (Exception ex)
@@ -762,8 +747,7 @@ namespace eavwean_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             
             catch (Exception ex)
@@ -777,8 +761,7 @@ namespace eavwean_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             
             catch (Exception ex)
@@ -792,8 +775,7 @@ namespace eavwean_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             
             catch (Exception ex)
@@ -807,8 +789,7 @@ namespace eavwean_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             
             catch (Exception ex)
@@ -819,16 +800,14 @@ namespace eavwean_
 
         }
         /// <summary>
-        /// The instance-count hooks default to one, matching GetDataItemInstances. The int widens
-        /// to long.
+        /// The instance-count hooks default to one, matching GetDataItemInstances.
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
             try
             {
 
-                int nInstances = 1;
-                return nInstances;
+                return 1;
             }
             
             catch (Exception ex)
@@ -843,8 +822,7 @@ namespace eavwean_
             try
             {
 
-                int nInstances = 1;
-                return nInstances;
+                return 1;
             }
             
             catch (Exception ex)
@@ -859,8 +837,7 @@ namespace eavwean_
             try
             {
 
-                int nInstances = 1;
-                return nInstances;
+                return 1;
             }
             
             catch (Exception ex)
@@ -875,8 +852,7 @@ namespace eavwean_
             try
             {
 
-                int nInstances = 1;
-                return nInstances;
+                return 1;
             }
             
             catch (Exception ex)
@@ -891,8 +867,7 @@ namespace eavwean_
             try
             {
 
-                int nInstances = 1;
-                return nInstances;
+                return 1;
             }
             
             catch (Exception ex)
@@ -907,8 +882,7 @@ namespace eavwean_
             try
             {
 
-                int nInstances = 1;
-                return nInstances;
+                return 1;
             }
             
             catch (Exception ex)
@@ -1001,8 +975,7 @@ namespace eavwean_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable iResult = null;
-                return iResult;
+                return null;
 
             }
             
@@ -1016,8 +989,7 @@ namespace eavwean_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable iResult = null;
-                return iResult;
+                return null;
 
             }
             
@@ -1035,7 +1007,6 @@ namespace eavwean_
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1046,12 +1017,11 @@ namespace eavwean_
                 // exception, so it has to check the result to stop the task.
                 return false;
             }
-            return bResult;
+            return true;
         }
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1060,7 +1030,7 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
         /// <summary>
         /// IMsg, IHandler and IDBroker are passed by ref next to the context and session manager,
@@ -1069,7 +1039,6 @@ namespace eavwean_
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1078,12 +1047,11 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1092,14 +1060,13 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
 
 
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1108,12 +1075,11 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1122,7 +1088,7 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
         /// <summary>
         /// bServiceResult is passed by ref into this hook, so a body can read it or overwrite it.
@@ -1130,7 +1096,6 @@ namespace eavwean_
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1139,12 +1104,11 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1153,14 +1117,13 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
 
 
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1169,12 +1132,11 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1183,7 +1145,7 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
         /// <summary>
         /// The ErrHdlr variant also returns false on its own failure instead of throwing, like the
@@ -1192,7 +1154,6 @@ namespace eavwean_
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1201,12 +1162,11 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref System.Exception ex)
         {
             sTargetURL = "";
-            bool bResult = true;
             try
             {
             }
@@ -1215,7 +1175,7 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
-            return bResult;
+            return true;
         }
 
 
@@ -1863,7 +1823,6 @@ namespace eavwean_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sTargetURL = "";
             try
             {
             }
@@ -1872,11 +1831,10 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
-            return sTargetURL;
+            return "";
         }
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sTargetURL = "";
             try
             {
             }
@@ -1885,11 +1843,10 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
-            return sTargetURL;
+            return "";
         }
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
         {
-            string sTargetURL = "";
             try
             {
             }
@@ -1898,7 +1855,7 @@ namespace eavwean_
                 FillMessageObject("eavweanefvw : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
-            return sTargetURL;
+            return "";
         }
         /// <summary>
         /// The ExecuteService hooks return true, which lets the service call go ahead. They rethrow

@@ -25,8 +25,7 @@ namespace eavwean_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -48,8 +47,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -102,8 +100,7 @@ namespace eavwean_
         {
             try
             {
-                IGlobalVariable oGlobal = null;
-                return oGlobal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -120,8 +117,7 @@ namespace eavwean_
             try
             {
                 // Returning true tells the host to carry on with the task.
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -140,8 +136,7 @@ namespace eavwean_
             try
             {
                 // 1 rather than 0, so a caller iterating instances still visits a single row.
-                long lInstance = 1;
-                return lInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -159,8 +154,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -177,8 +171,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -196,8 +189,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -263,8 +255,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -315,8 +306,7 @@ namespace eavwean_
             // The result is true, so construction continues.
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -330,8 +320,7 @@ namespace eavwean_
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -346,8 +335,7 @@ namespace eavwean_
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -358,8 +346,7 @@ namespace eavwean_
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -373,8 +360,7 @@ namespace eavwean_
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -385,8 +371,7 @@ namespace eavwean_
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -400,9 +385,8 @@ namespace eavwean_
         {
             try
             {
-                bool bResult = true;
 
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -413,9 +397,8 @@ namespace eavwean_
         {
             try
             {
-                bool bResult = true;
 
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -750,8 +733,7 @@ namespace eavwean_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -763,8 +745,7 @@ namespace eavwean_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -780,8 +761,7 @@ namespace eavwean_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -794,8 +774,7 @@ namespace eavwean_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -812,8 +791,7 @@ namespace eavwean_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -826,8 +804,7 @@ namespace eavwean_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -844,8 +821,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -858,8 +834,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -876,8 +851,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -890,8 +864,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -908,8 +881,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -923,8 +895,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -940,8 +911,7 @@ namespace eavwean_
         {
             try
             {
-                long lInstance = 1;
-                return lInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -954,8 +924,7 @@ namespace eavwean_
         {
             try
             {
-                long lInstance = 1;
-                return lInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -971,8 +940,7 @@ namespace eavwean_
         {
             try
             {
-                long lInstance = 1;
-                return lInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -985,8 +953,7 @@ namespace eavwean_
         {
             try
             {
-                long lInstance = 1;
-                return lInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1002,8 +969,7 @@ namespace eavwean_
         {
             try
             {
-                long lInstance = 1;
-                return lInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1016,8 +982,7 @@ namespace eavwean_
         {
             try
             {
-                long lInstance = 1;
-                return lInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1115,8 +1080,7 @@ namespace eavwean_
         {
             try
             {
-                IGlobalVariable oGlobal = null;
-                return oGlobal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1129,8 +1093,7 @@ namespace eavwean_
         {
             try
             {
-                IGlobalVariable oGlobal = null;
-                return oGlobal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1151,8 +1114,7 @@ namespace eavwean_
             sTargetURL = "";
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1165,8 +1127,7 @@ namespace eavwean_
             sTargetURL = "";
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1186,8 +1147,7 @@ namespace eavwean_
             sTargetURL = "";
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1200,8 +1160,7 @@ namespace eavwean_
             sTargetURL = "";
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1218,8 +1177,7 @@ namespace eavwean_
             sTargetURL = "";
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1233,8 +1191,7 @@ namespace eavwean_
             sTargetURL = "";
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1253,8 +1210,7 @@ namespace eavwean_
 
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1269,8 +1225,7 @@ namespace eavwean_
 
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1289,8 +1244,7 @@ namespace eavwean_
 
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1305,8 +1259,7 @@ namespace eavwean_
 
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1325,8 +1278,7 @@ namespace eavwean_
 
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1345,8 +1297,7 @@ namespace eavwean_
 
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1468,8 +1419,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1482,8 +1432,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1496,8 +1445,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1510,8 +1458,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1528,8 +1475,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1542,8 +1488,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1559,8 +1504,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1576,8 +1520,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1593,8 +1536,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1610,8 +1552,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1627,8 +1568,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1644,8 +1584,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1658,8 +1597,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1672,8 +1610,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1689,8 +1626,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1706,8 +1642,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1723,8 +1658,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1740,8 +1674,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1757,8 +1690,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1774,8 +1706,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1788,8 +1719,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1802,8 +1732,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1820,8 +1749,7 @@ namespace eavwean_
         {
             try
             {
-                Object recordMode = null;
-                return recordMode;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1833,8 +1761,7 @@ namespace eavwean_
         {
             try
             {
-                Object recordMode = null;
-                return recordMode;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1848,8 +1775,7 @@ namespace eavwean_
 
             try
             {
-                Object recordMode = null;
-                return recordMode;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1863,8 +1789,7 @@ namespace eavwean_
 
             try
             {
-                Object recordMode = null;
-                return recordMode;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1878,8 +1803,7 @@ namespace eavwean_
 
             try
             {
-                Object recordMode = null;
-                return recordMode;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1893,8 +1817,7 @@ namespace eavwean_
 
             try
             {
-                Object recordMode = null;
-                return recordMode;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2114,8 +2037,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2128,8 +2050,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2142,8 +2063,7 @@ namespace eavwean_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2159,8 +2079,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2173,8 +2092,7 @@ namespace eavwean_
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2191,8 +2109,7 @@ namespace eavwean_
             try
             {
 
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception exx)
             {
