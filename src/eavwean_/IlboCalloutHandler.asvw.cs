@@ -2480,13 +2480,10 @@ namespace eavwean_
             // block in this class calls it before it re-raises the error or returns false.
             try
             {
-                // Declared outside the cast so that any failure in the lookup chain falls into the
-                // same catch block below.
-                ISessionManager ISManager = null;
                 // Requires a live HTTP request with a session that holds an ISessionManager under
                 // the key "SessionManager". If there is no request or session, or the key is
                 // missing, this line or the next one throws, and the catch below drops the error.
-                ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage objMessage = ISManager.GetMessageObject();
 
                 // sMethod names the failing hook and its arguments, and sErrNumber is the ILBO
